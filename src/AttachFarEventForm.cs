@@ -38,20 +38,20 @@ namespace AttachFarEvent
 			MethodInfo info = handler.Method ;
             // The event's handler type uses FarEventArgs, which is only known after loading, so
             // the bridge's signature must be built from the loaded type. CreateDelegate fails
-            // unless it matches the event's delegate exactly. Owning the method on this form lets
-            // it call the private farEventHandler.
+            // unless, past this form it is closed over, it matches the event's delegate exactly.
+            // Owning the method on this form lets it call the private farEventHandler.
             DynamicMethod method = new DynamicMethod
 			(
 				"BridgeMethodForAttachEvent" , typeof( void ) ,
-				new Type[ ] { typeof( object ) , assembly.GetType( "FireFarEvent.FarEventArgs" ) } ,
+				new Type[ ] { this.GetType( ) , typeof( object ) , assembly.GetType( "FireFarEvent.FarEventArgs" ) } ,
 				this.GetType( )
 			) ;
 
 			ILGenerator generator = method.GetILGenerator( ) ;
 			generator.Emit( OpCodes.Nop ) ;
 			generator.Emit( OpCodes.Ldarg_0 ) ;
-			generator.Emit( OpCodes.Ldarg_2 ) ;
 			generator.Emit( OpCodes.Ldarg_1 ) ;
+			generator.Emit( OpCodes.Ldarg_2 ) ;
 			generator.Emit( OpCodes.Call , info ) ;
 			generator.Emit( OpCodes.Nop ) ;
 			generator.Emit( OpCodes.Ret ) ;
@@ -60,7 +60,7 @@ namespace AttachFarEvent
 			method.DefineParameter( 2 , ParameterAttributes.In , "e" ) ;
 			// The delegate is kept so detaching passes this same instance; removing any other
 			// delegate leaves the subscription in place.
-			farEventDelegate = method.CreateDelegate( farEventEventInfo.EventHandlerType ) ;
+			farEventDelegate = method.CreateDelegate( farEventEventInfo.EventHandlerType , this ) ;
 			farEventEventInfo.AddEventHandler( fireEventForm , farEventDelegate ) ;
         }
 

@@ -1,0 +1,9 @@
+using System;
+
+namespace FireFarEvent
+{
+	public class FarEventArgs : EventArgs
+	{
+		public int[ ] SomeInfo { get ; set ; }
+	}
+}
