@@ -59,7 +59,12 @@ namespace AttachFarEvent
 			method.DefineParameter( 1 , ParameterAttributes.In , "object" ) ;
 			method.DefineParameter( 2 , ParameterAttributes.In , "e" ) ;
 			// The delegate is kept so detaching passes this same instance; removing any other
-			// delegate leaves the subscription in place.
+			// delegate leaves the subscription in place, so the one kept before goes first.
+			if ( farEventDelegate != null )
+			{
+				farEventEventInfo.RemoveEventHandler( fireEventForm , farEventDelegate ) ;
+			}
+
 			farEventDelegate = method.CreateDelegate( farEventEventInfo.EventHandlerType , this ) ;
 			farEventEventInfo.AddEventHandler( fireEventForm , farEventDelegate ) ;
         }
@@ -88,9 +93,14 @@ namespace AttachFarEvent
 			fireEventForm = Activator.CreateInstance( assembly.GetType( "FireFarEvent.MainForm" ) ) as Form ;
 			fireEventForm.Show( ) ;
 			// Clearing both fields on close makes the attach and detach buttons report that no
-			// form is loaded.
+			// form is loaded, unless a form opened later is the one in use.
 			fireEventForm.Closing += ( object o , System.ComponentModel.CancelEventArgs c ) =>
 			{
+				if ( o != fireEventForm )
+				{
+					return ;
+				}
+
 				assembly = null ;
 				fireEventForm = null ;
 			} ;
