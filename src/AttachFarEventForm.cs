@@ -56,8 +56,8 @@ namespace AttachFarEvent
 			generator.Emit( OpCodes.Nop ) ;
 			generator.Emit( OpCodes.Ret ) ;
 
-			method.DefineParameter( 1 , ParameterAttributes.In , "object" ) ;
-			method.DefineParameter( 2 , ParameterAttributes.In , "e" ) ;
+			method.DefineParameter( 2 , ParameterAttributes.In , "sender" ) ;
+			method.DefineParameter( 3 , ParameterAttributes.In , "e" ) ;
 			// The delegate is kept so detaching passes this same instance; removing any other
 			// delegate leaves the subscription in place, so the one kept before goes first.
 			if ( farEventDelegate != null )
