@@ -110,13 +110,12 @@ namespace AttachFarEvent
         {
 			// Read through reflection because the property belongs to FarEventArgs, which this
 			// project cannot name.
-			object value = e.GetType( ).GetProperty( "SomeInfo" ).GetValue( e , null ) ;
-            int[ ] array = value as int[ ] ;
+            int[ ] numbers = e.GetType( ).GetProperty( "SomeInfo" ).GetValue( e , null ) as int[ ] ;
             StringBuilder builder = new StringBuilder( ) ;
             
-            for ( int i = 0 ; i < array.Length ; i++ )
+            for ( int i = 0 ; i < numbers.Length ; i++ )
             {
-                builder.AppendLine( array[ i ].ToString( ) ) ;
+                builder.AppendLine( numbers[ i ].ToString( ) ) ;
             }
 
             MessageBox.Show( builder.ToString( ) ) ;
